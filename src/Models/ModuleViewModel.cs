@@ -1,0 +1,7 @@
+namespace GALREVAN.Framework.MvcModules
+{
+    public class ModuleViewModel
+    {
+        public string Title { get; set; } = "";
+    }
+}

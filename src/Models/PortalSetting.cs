@@ -1,0 +1,7 @@
+namespace GALREVAN.PortalMng.Business.Models
+{
+    public class PortalSetting
+    {
+        public string PortalName { get; set; } = "";
+    }
+}

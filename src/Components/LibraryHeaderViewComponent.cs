@@ -29,8 +29,7 @@ namespace GALREVAN.OPACModules.LibraryHeader.Components
             // the source, so it is set separately below.
             var libraryHeaderViewModel = AutoMapperUtils.AutoMap<ModuleViewModel, LibraryHeaderViewModel>(viewModel);
             // Tùy chỉnh
-            var portalSetting = (PortalSetting)(object)await GetPortalSetting();
-            libraryHeaderViewModel.PortalSetting = portalSetting;
+            libraryHeaderViewModel.PortalSetting = await GetPortalSetting();
             // Resolves the view under the UiHeader module for the given view model, rendering
             // LibraryHeader.cshtml.
             var viewPath = GetViewPath(viewModel, "UiHeader", "LibraryHeader.cshtml");
